@@ -1,0 +1,71 @@
+using UnityEngine;
+using Unity.MLAgents;
+using Unity.MLAgents.Actuators;
+using Unity.MLAgents.Sensors;
+
+public class CarAgent : Agent
+{
+    public Transform spawnPoint;        // Spawn Position Transform
+    public Transform endPoint;          // End Position Transform
+    
+
+    Quaternion carDirection;            // Car's direction instant
+    CarAgentParent carAgentParent;      // Car's Agent Parent Script
+    Rigidbody rb;                       // Car's RigidBody
+    WheelHandling wh;                   // Car's wheel Control Script
+
+    /// <summary>
+    /// GetComponentInParent also searches this object itself. A CarAgentParent must sit here or
+    /// above, or reading its spawnPoint below throws.
+    /// </summary>
+    void Start()
+    {
+        carAgentParent = GetComponentInParent<CarAgentParent>();
+        rb = GetComponent<Rigidbody>();
+        wh = GetComponent<WheelHandling>();
+        // This reads the parent's spawnPoint, not this agent's own field. Quaternion is a struct,
+        // so turning that transform later leaves carDirection unchanged.
+        carDirection = carAgentParent.spawnPoint.rotation;
+    }
+
+    public override void OnEpisodeBegin()
+    {
+        
+        EndEpisode();
+    }
+
+    public override void CollectObservations(VectorSensor sensor)
+    {
+        
+    }
+
+    public override void OnActionReceived(ActionBuffers actions)
+    {
+        
+    }
+
+    private void OnCollisionEnter(Collision collision)
+    {
+
+    }
+
+    private void OnTriggerEnter(Collider other)
+    {
+
+    }
+
+    private void OnTriggerExit(Collider other)
+    {
+
+    }
+
+    void move()
+    {
+
+    }
+
+    void resetRotation()
+    {
+      
+    }
+}

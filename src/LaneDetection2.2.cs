@@ -1,0 +1,20 @@
+using UnityEngine;
+
+/// <summary>
+/// Unity calls Start once, then calls Update on each frame while enabled.
+/// </summary>
+public class LaneDetection2 : MonoBehaviour
+{
+    void Start()
+    {
+    }
+
+    void Update()
+    {
+    }
+
+    void setLaneValue()
+    {
+       
+    }
+}

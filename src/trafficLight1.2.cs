@@ -1,0 +1,27 @@
+using UnityEngine;
+
+public class trafficLight1 : MonoBehaviour
+{
+    void Start()
+    {
+
+    }
+
+    void Update()
+    {
+
+    }
+
+    /// <summary>
+    /// Logs only. lightToRed below does the same with a different message.
+    /// </summary>
+    void lightToGreen()
+    {
+        Debug.Log("Going to Green");
+    }
+
+    void lightToRed()
+    {
+        Debug.Log("Going to Red");
+    }
+}

@@ -1,0 +1,27 @@
+using UnityEngine;
+
+public class trafficLight2 : MonoBehaviour
+{
+    void Start()
+    {
+
+    }
+
+    void Update()
+    {
+
+    }
+
+    /// <summary>
+    /// This writes only to the console; the light's fields stay as they are.
+    /// </summary>
+    void lightToGreen()
+    {
+        Debug.Log("Going to Green");
+    }
+
+    void lightToRed()
+    {
+        Debug.Log("Going to Red");
+    }
+}

@@ -1,0 +1,27 @@
+using UnityEngine;
+
+public class trafficLight3 : MonoBehaviour
+{
+    void Start()
+    {
+
+    }
+
+    void Update()
+    {
+
+    }
+
+    /// <summary>
+    /// Logs "Going to Green" and nothing more; lightToRed mirrors it.
+    /// </summary>
+    void lightToGreen()
+    {
+        Debug.Log("Going to Green");
+    }
+
+    void lightToRed()
+    {
+        Debug.Log("Going to Red");
+    }
+}
