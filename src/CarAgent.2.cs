@@ -3,7 +3,7 @@ using Unity.MLAgents;
 using Unity.MLAgents.Actuators;
 using Unity.MLAgents.Sensors;
 
-public class CarAgent : Agent
+public partial class CarAgent : Agent
 {
     public Transform spawnPoint;        // Spawn Position Transform
     public Transform endPoint;          // End Position Transform
@@ -11,7 +11,6 @@ public class CarAgent : Agent
 
     Quaternion carDirection;            // Car's direction instant
     CarAgentParent carAgentParent;      // Car's Agent Parent Script
-    Rigidbody rb;                       // Car's RigidBody
     WheelHandling wh;                   // Car's wheel Control Script
 
     /// <summary>
@@ -26,37 +25,6 @@ public class CarAgent : Agent
         // This reads the parent's spawnPoint, not this agent's own field. Quaternion is a struct,
         // so turning that transform later leaves carDirection unchanged.
         carDirection = carAgentParent.spawnPoint.rotation;
-    }
-
-    public override void OnEpisodeBegin()
-    {
-        
-        EndEpisode();
-    }
-
-    public override void CollectObservations(VectorSensor sensor)
-    {
-        
-    }
-
-    public override void OnActionReceived(ActionBuffers actions)
-    {
-        
-    }
-
-    private void OnCollisionEnter(Collision collision)
-    {
-
-    }
-
-    private void OnTriggerEnter(Collider other)
-    {
-
-    }
-
-    private void OnTriggerExit(Collider other)
-    {
-
     }
 
     void move()

@@ -9,7 +9,7 @@ using UnityEngine;
 /// traffic-light bits and 4 past speeds. The action is a single discrete value, and only 0 to 8 are
 /// handled.
 /// </summary>
-public class CarAgent : Agent
+public partial class CarAgent : Agent
 {
     Transform tr;
     Rigidbody rb;

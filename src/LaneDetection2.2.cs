@@ -3,7 +3,7 @@ using UnityEngine;
 /// <summary>
 /// Unity calls Start once, then calls Update on each frame while enabled.
 /// </summary>
-public class LaneDetection2 : MonoBehaviour
+public partial class LaneDetection2 : MonoBehaviour
 {
     void Start()
     {

@@ -6,7 +6,7 @@ using Unity.MLAgents.Sensors;
 /// Scripted car that drives at 4.5 units/s, slows for an agent or obstacle hit by ray 0, and steers
 /// from the side distances of rays 1 and 2.
 /// </summary>
-public class LaneDetection2 : MonoBehaviour
+public partial class LaneDetection2 : MonoBehaviour
 {
 
     Transform tr;

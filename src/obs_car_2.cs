@@ -8,7 +8,7 @@ using UnityEngine;
 /// Drives forward, steers to keep the side-distance gap within a band, and returns to its start
 /// after dis_Finish.
 /// </summary>
-public class obs_car_2 : MonoBehaviour
+public partial class obs_car_2 : MonoBehaviour
 {
     Transform tr;
     Rigidbody rb;

@@ -1,17 +1,7 @@
 using UnityEngine;
 
-public class trafficLight : MonoBehaviour
+public partial class trafficLight : MonoBehaviour
 {
-    void Start()
-    {
-
-    }
-
-    void Update()
-    {
-
-    }
-
     /// <summary>
     /// Only writes a message to the Unity console; nothing else changes.
     /// </summary>

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class trafficLight : MonoBehaviour
+public partial class trafficLight : MonoBehaviour
 {
     private Color[] lightColors = new Color[] { Color.green, Color.yellow, Color.red };
     private MeshRenderer rd;

@@ -1,17 +1,7 @@
 using UnityEngine;
 
-public class trafficLight1 : MonoBehaviour
+public partial class trafficLight1 : MonoBehaviour
 {
-    void Start()
-    {
-
-    }
-
-    void Update()
-    {
-
-    }
-
     /// <summary>
     /// Logs only. lightToRed below does the same with a different message.
     /// </summary>

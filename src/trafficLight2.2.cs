@@ -1,17 +1,7 @@
 using UnityEngine;
 
-public class trafficLight2 : MonoBehaviour
+public partial class trafficLight2 : MonoBehaviour
 {
-    void Start()
-    {
-
-    }
-
-    void Update()
-    {
-
-    }
-
     /// <summary>
     /// This writes only to the console; the light's fields stay as they are.
     /// </summary>

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class trafficLight2 : MonoBehaviour
+public partial class trafficLight2 : MonoBehaviour
 {
     private Color[] lightColors = new Color[] { Color.green, Color.yellow, Color.red };
     private MeshRenderer rd;

@@ -1,17 +1,7 @@
 using UnityEngine;
 
-public class trafficLight3 : MonoBehaviour
+public partial class trafficLight3 : MonoBehaviour
 {
-    void Start()
-    {
-
-    }
-
-    void Update()
-    {
-
-    }
-
     /// <summary>
     /// Logs "Going to Green" and nothing more; lightToRed mirrors it.
     /// </summary>
