@@ -107,6 +107,8 @@ public partial class CarAgent : Agent
         tlTexture = new Texture2D(targetTexture.width, targetTexture.height, TextureFormat.RGB565, false);
         moveSpeed = 8f;
         turn=0f;
+        previosSpeed = moveSpeed;
+        previosTurn = turn;
     }
 
     public override void CollectObservations(VectorSensor sensor)
