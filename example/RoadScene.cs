@@ -26,12 +26,10 @@ public class RoadScene
         Agent = car.AddComponent<CarAgent>();
 
         new GameObject("DetectorCamera").AddComponent<Camera>().transform.position = new Vector3(9, 1, 12);
-        Lamp = Box("TrafficLight", "Untagged", new Vector3(9, 1, 16), new Vector3(0.5f, 0.5f, 0.5f), false);
-        Lamp.AddComponent<MeshRenderer>();
-        Lamp.AddComponent<trafficLight>();
-        Box("TrafficLight1", "Untagged", new Vector3(-9, 1, 0), new Vector3(0.5f, 0.5f, 0.5f), false).AddComponent<MeshRenderer>().gameObject.AddComponent<trafficLight1>();
-        Box("TrafficLight2", "Untagged", new Vector3(-9, 1, 4), new Vector3(0.5f, 0.5f, 0.5f), false).AddComponent<MeshRenderer>().gameObject.AddComponent<trafficLight2>();
-        Box("TrafficLight3", "Untagged", new Vector3(-9, 1, 8), new Vector3(0.5f, 0.5f, 0.5f), false).AddComponent<MeshRenderer>().gameObject.AddComponent<trafficLight3>();
+        Lamp = TrafficLight<trafficLight>("TrafficLight", new Vector3(9, 1, 16));
+        TrafficLight<trafficLight1>("TrafficLight1", new Vector3(-9, 1, 0));
+        TrafficLight<trafficLight2>("TrafficLight2", new Vector3(-9, 1, 4));
+        TrafficLight<trafficLight3>("TrafficLight3", new Vector3(-9, 1, 8));
 
         Box("TrafficZone", "trafficcollider", new Vector3(0, 1, 12), new Vector3(14, 2, 4), true);
         Obstacle = Box("Obstacle", "obstacle", new Vector3(3.8f, 0.5f, 25), new Vector3(2, 1, 2), false);
@@ -54,6 +52,15 @@ public class RoadScene
         collider.size = size;
         collider.isTrigger = isTrigger;
         return box;
+    }
+
+    /// <summary>A lamp with its light script, out of the detector camera's view but for trafficLight's.</summary>
+    static GameObject TrafficLight<T>(string name, Vector3 position) where T : Component, new()
+    {
+        GameObject lamp = Box(name, "Untagged", position, new Vector3(0.5f, 0.5f, 0.5f), false);
+        lamp.AddComponent<MeshRenderer>();
+        lamp.AddComponent<T>();
+        return lamp;
     }
 
     /// <summary>A 2 x 1 x 4 car with a Rigidbody, and a ray sensor of 20 where it has rays a side.</summary>
