@@ -28,24 +28,33 @@ namespace UnityEngine
         Vector3 Min => transform.position + center - size / 2;
         Vector3 Max => transform.position + center + size / 2;
 
-        internal bool Holds(Vector3 point) => Enumerable.Range(0, 3).All(i => Min[i] <= point[i] && point[i] <= Max[i]);
+        internal bool Holds(Vector3 point)
+        {
+            Vector3 min = Min, max = Max;
+            return Enumerable.Range(0, 3).All(i => min[i] <= point[i] && point[i] <= max[i]);
+        }
 
-        internal bool Overlaps(BoxCollider other) => Enumerable.Range(0, 3).All(i => Min[i] < other.Max[i] && other.Min[i] < Max[i]);
+        internal bool Overlaps(BoxCollider other)
+        {
+            Vector3 min = Min, max = Max, otherMin = other.Min, otherMax = other.Max;
+            return Enumerable.Range(0, 3).All(i => min[i] < otherMax[i] && otherMin[i] < max[i]);
+        }
 
         /// <summary>How far along the ray it enters the box, or infinity where it misses.</summary>
         internal float Entry(Ray ray)
         {
+            Vector3 min = Min, max = Max;
             float near = 0, far = float.PositiveInfinity;
             for (int i = 0; i < 3; i++)
             {
                 if (ray.direction[i] == 0)
                 {
-                    if (ray.origin[i] < Min[i] || ray.origin[i] > Max[i])
+                    if (ray.origin[i] < min[i] || ray.origin[i] > max[i])
                         return float.PositiveInfinity;
                     continue;
                 }
-                float t1 = (Min[i] - ray.origin[i]) / ray.direction[i];
-                float t2 = (Max[i] - ray.origin[i]) / ray.direction[i];
+                float t1 = (min[i] - ray.origin[i]) / ray.direction[i];
+                float t2 = (max[i] - ray.origin[i]) / ray.direction[i];
                 near = Math.Max(near, Math.Min(t1, t2));
                 far = Math.Min(far, Math.Max(t1, t2));
             }

@@ -27,11 +27,13 @@ namespace UnityEngine
             if (targetTexture == null)
                 return;
             float height = MathF.Tan(fieldOfView * MathF.PI / 360f), width = height * targetTexture.width / targetTexture.height;
+            Vector3 origin = transform.position;
+            Quaternion rotation = transform.rotation;
             for (int y = 0; y < targetTexture.height; y++)
                 for (int x = 0; x < targetTexture.width; x++)
                 {
                     Vector3 pixel = new Vector3(((x + 0.5f) * 2 / targetTexture.width - 1) * width, ((y + 0.5f) * 2 / targetTexture.height - 1) * height, 1);
-                    BoxCollider box = Physics.Nearest(new Ray(transform.position, transform.rotation * pixel), b => b.GetComponent<MeshRenderer>() != null, out _);
+                    BoxCollider box = Physics.Nearest(new Ray(origin, rotation * pixel), b => b.GetComponent<MeshRenderer>() != null, out _);
                     targetTexture.pixels[y * targetTexture.width + x] = box == null ? Color.black : box.GetComponent<MeshRenderer>().material.color;
                 }
         }
