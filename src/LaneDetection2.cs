@@ -154,11 +154,13 @@ public partial class LaneDetection2 : MonoBehaviour
     void OnCollisionEnter(Collision collision)
     {
         // Hitting an obstacle, wall or agent teleports the car back to its start pose at full
-        // speed.
+        // speed, with no velocity or spin left from the hit.
         if (collision.collider.CompareTag("obstacle"))
         {
             tr.position = startPosition;
             tr.eulerAngles = startRotation;
+            rb.velocity = Vector3.zero;
+            rb.angularVelocity = Vector3.zero;
             moveSpeed = 4.5f;
             System.GC.Collect();
         }
@@ -167,6 +169,8 @@ public partial class LaneDetection2 : MonoBehaviour
         {
             tr.position = startPosition;
             tr.eulerAngles = startRotation;
+            rb.velocity = Vector3.zero;
+            rb.angularVelocity = Vector3.zero;
             moveSpeed = 4.5f;
             System.GC.Collect();
         }
@@ -175,6 +179,8 @@ public partial class LaneDetection2 : MonoBehaviour
         {
             tr.position = startPosition;
             tr.eulerAngles = startRotation;
+            rb.velocity = Vector3.zero;
+            rb.angularVelocity = Vector3.zero;
             moveSpeed = 4.5f;
             System.GC.Collect();
         }
@@ -185,6 +191,8 @@ public partial class LaneDetection2 : MonoBehaviour
         {
             tr.position = startPosition;
             tr.eulerAngles = startRotation;
+            rb.velocity = Vector3.zero;
+            rb.angularVelocity = Vector3.zero;
             moveSpeed = 4.5f;
             System.GC.Collect();
         }

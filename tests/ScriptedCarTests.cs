@@ -61,10 +61,14 @@ public class ScriptedCarTests : SceneTest
         Vector3 spawn = scripted.position;
         scripted.position = new Vector3(x, 0.5f, z);
         scripted.eulerAngles = new Vector3(0, 30, 0);
+        Rigidbody body = scene.ScriptedCar.GetComponent<Rigidbody>();
+        body.velocity = Vector3.forward;
+        body.angularVelocity = Vector3.up;
 
         Physics.Simulate(Time.fixedDeltaTime);
 
         Assert.Equal(spawn, scripted.position);
         Assert.Equal(0f, scripted.eulerAngles.y);
+        Assert.Equal((Vector3.zero, Vector3.zero), (body.velocity, body.angularVelocity));
     }
 }
