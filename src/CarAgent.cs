@@ -103,8 +103,12 @@ public partial class CarAgent : Agent
         rb.angularVelocity = Vector3.zero;
         tr.position = startPosition;
         tr.eulerAngles = startRotation;
-        // Sized to match the render target so the ReadPixels rectangle always fits.
-        tlTexture = new Texture2D(targetTexture.width, targetTexture.height, TextureFormat.RGB565, false);
+        // Made in the first episode only, sized to match the render target so the ReadPixels
+        // rectangle always fits.
+        if (tlTexture == null)
+        {
+            tlTexture = new Texture2D(targetTexture.width, targetTexture.height, TextureFormat.RGB565, false);
+        }
         moveSpeed = 8f;
         turn=0f;
         previosSpeed = moveSpeed;
